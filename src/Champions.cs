@@ -78,10 +78,20 @@ namespace SkinSelect
         }
 
         /// <summary>
-        /// Copies each of the skin's files over the champion's file of the same name in the pack,
-        /// adding it where the champion has none.
+        /// The six recommended item ids in the champion's inibin.
         /// </summary>
-        public void Apply(Champion champion, Skin skin)
+        public int[] GetRecommendedItems(Champion champion)
+        {
+            byte[] bytes = Read(Inibin(champion));
+            return inibin.GetRecommendedItems(bytes, 0, bytes.Length);
+        }
+
+        /// <summary>
+        /// Copies each of the skin's files over the champion's file of the same name in the pack,
+        /// adding it where the champion has none. While Program.EnableSaveRecommendedItems is set,
+        /// also writes the six item ids into the champion's inibin.
+        /// </summary>
+        public void Apply(Champion champion, Skin skin, int[] items)
         {
             using (ZipArchive zip = ZipFile.Open(Pack, ZipArchiveMode.Update))
             {
@@ -89,7 +99,18 @@ namespace SkinSelect
                 {
                     Write(zip, Characters + champion.Name + "/" + file.Substring(file.LastIndexOf('/') + 1), Read(zip, file));
                 }
+                if (Program.EnableSaveRecommendedItems)
+                {
+                    byte[] bytes = Read(zip, Inibin(champion));
+                    inibin.SetRecommendedItems(items, bytes, 0, bytes.Length);
+                    Write(zip, Inibin(champion), bytes);
+                }
             }
+        }
+
+        static string Inibin(Champion champion)
+        {
+            return Characters + champion.Name + "/" + champion.Name + ".inibin";
         }
 
         static byte[] Read(ZipArchive zip, string entryName)
