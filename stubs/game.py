@@ -74,7 +74,7 @@ def main(folder, register):
                     if skin == "Default":
                         pack.writestr(root + file, data)
                 pack.writestr(root + "Skins/%s/image.png" % skin, png(rgb))
-                pack.writestr(root + "Skins/%s/background.png" % skin, png([c // 2 for c in rgb]))
+                pack.writestr(root + "Skins/%s/background.png" % skin, png([(c + 255) // 2 for c in rgb]))
     if register:
         key = "/etc/mono/registry/LocalMachine/software/tencent/lol"
         os.makedirs(key, exist_ok=True)
