@@ -31,7 +31,7 @@ namespace SkinSelect
                 foreach (ZipArchiveEntry entry in zip.Entries)
                 {
                     string[] parts = entry.FullName.Split('/');
-                    if (parts.Length == 4 && entry.FullName.StartsWith(Characters) && parts[3] == parts[2] + ".inibin")
+                    if (parts.Length == 4 && entry.FullName == Inibin(parts[2]))
                     {
                         List.Add(new Champion(parts[2]));
                     }
@@ -82,7 +82,7 @@ namespace SkinSelect
         /// </summary>
         public int[] GetRecommendedItems(Champion champion)
         {
-            byte[] bytes = Read(Inibin(champion));
+            byte[] bytes = Read(Inibin(champion.Name));
             return inibin.GetRecommendedItems(bytes, 0, bytes.Length);
         }
 
@@ -101,16 +101,17 @@ namespace SkinSelect
                 }
                 if (Program.EnableSaveRecommendedItems)
                 {
-                    byte[] bytes = Read(zip, Inibin(champion));
+                    string name = Inibin(champion.Name);
+                    byte[] bytes = Read(zip, name);
                     inibin.SetRecommendedItems(items, bytes, 0, bytes.Length);
-                    Write(zip, Inibin(champion), bytes);
+                    Write(zip, name, bytes);
                 }
             }
         }
 
-        static string Inibin(Champion champion)
+        static string Inibin(string champion)
         {
-            return Characters + champion.Name + "/" + champion.Name + ".inibin";
+            return Characters + champion + "/" + champion + ".inibin";
         }
 
         static byte[] Read(ZipArchive zip, string entryName)
