@@ -41,19 +41,21 @@ namespace SkinSelect
             {
                 string lol = null;
                 string lollocation = null;
-                RegistryKey myKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Wow6432Node\\Tencent\\LOL", true);
+                RegistryKey myKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Wow6432Node\\Tencent\\LOL");
                 if (myKey != null && (myKey.GetValue("InstallPath") != null))
                 {
                     lol = myKey.GetValue("InstallPath").ToString();
                 }
-                RegistryKey myKey2 = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Tencent\\LOL", true);
+                if (myKey != null) myKey.Close();
+                RegistryKey myKey2 = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Tencent\\LOL");
                 if (myKey2 != null && myKey2.GetValue("InstallPath") != null)
                 {
                     lollocation = myKey2.GetValue("InstallPath").ToString();
                 }
-                // The Wow6432Node value wins whenever it is non-empty. The other key is used only
-                // if that value is empty, even when the first folder lacks the client file.
-                if (!string.IsNullOrEmpty(lol))
+                if (myKey2 != null) myKey2.Close();
+                // The Wow6432Node value wins whenever its folder holds the client file. Otherwise
+                // the other key is used.
+                if (!string.IsNullOrEmpty(lol) && File.Exists(lol + "\\" + HeroClient))
                 {
                     if (File.Exists(lol + "\\" + HeroClient))
                     {
