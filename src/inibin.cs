@@ -238,11 +238,11 @@ namespace SkinSelect
 			{
 				Array.Copy(BitConverter.GetBytes((UInt16)item), 0, buffer, valueOffset, 2);
 			}
-			else if (segmentType == 12)
+			else if (segmentType == 12 && StringLength(buffer, dataOffset) >= 4)
 			{
-				// Overwrites the existing string in place without changing the file length. The
-				// code is zero-padded to four digits (12 becomes "0012"), and only its first four
-				// characters are copied.
+				// Overwrites the existing string in place without changing the file length, so a
+				// string shorter than four characters is left alone. The code is zero-padded to
+				// four digits (12 becomes "0012"), and only its first four characters are copied.
 				Array.Copy(Encoding.ASCII.GetBytes(item.ToString("0000")), 0, buffer, dataOffset, 4);
 			}
 		}
