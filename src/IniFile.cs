@@ -14,9 +14,9 @@ namespace SkinSelect
             string[] lines = File.ReadAllLines(path);
             foreach (string line in lines)
             {
-                // Lines of three characters or fewer, such as "a=b", are skipped, and lines
-                // without '=' are ignored.
-                if (line.Length > 3 && line.Contains("="))
+                // Lines shorter than three characters, which cannot hold "a=b", are skipped, and
+                // lines without '=' are ignored.
+                if (line.Length >= 3 && line.Contains("="))
                 {
                     try
                     {
