@@ -57,14 +57,11 @@ namespace SkinSelect
                 // the other key is used.
                 if (!string.IsNullOrEmpty(lol) && File.Exists(lol + "\\" + HeroClient))
                 {
-                    if (File.Exists(lol + "\\" + HeroClient))
+                    if (MessageBox.Show("检测到英雄联盟的安装路径为“" + lol + "”是否使用“？", "提示", MessageBoxButtons.YesNo) ==
+                        DialogResult.Yes)
                     {
-                        if (MessageBox.Show("检测到英雄联盟的安装路径为“" + lol + "”是否使用“？", "提示", MessageBoxButtons.YesNo) ==
-                            DialogResult.Yes)
-                        {
-                            LoLPath = lol + "\\";
-                            Application.Run(new Form1());
-                        }
+                        LoLPath = lol + "\\";
+                        Application.Run(new Form1());
                     }
                 }
                 else if (!string.IsNullOrEmpty(lollocation))
